@@ -1,0 +1,29 @@
+namespace Proyecto_Visual_Studio.CapaDatos
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Infrastructure;
+    
+    public partial class bancoDBEntities : DbContext
+    {
+        /// <summary>
+        /// The connection string is read by name from the application config file.
+        /// </summary>
+        public bancoDBEntities()
+            : base("name=bancoDBEntities")
+        {
+        }
+    
+        protected override void OnModelCreating(DbModelBuilder modelBuilder)
+        {
+            // Throwing here keeps Entity Framework from building the model from these classes, so
+            // the mapping must come from the designer model.
+            throw new UnintentionalCodeFirstException();
+        }
+    
+        public DbSet<Cliente> Cliente { get; set; }
+        public DbSet<Cuenta> Cuenta { get; set; }
+        public DbSet<Operador> Operador { get; set; }
+        public DbSet<Sucursal> Sucursal { get; set; }
+        public DbSet<Transaccion> Transaccion { get; set; }
+    }
+}
