@@ -55,7 +55,7 @@ namespace Proyecto_Visual_Studio.CapaLogica
             {
                 // Marks every column as changed, so the whole row is written and reg must carry
                 // all values.
-                _ta.Entry(reg).State = System.Data.EntityState.Modified;
+                _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
                 Alerta.ok("Datos Modificados Correctamente");
                 return _ta.SaveChanges() > 0;
             }

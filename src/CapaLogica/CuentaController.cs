@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using System.Linq; 
 using Proyecto_Visual_Studio.CapaDatos;
 using Proyecto_Visual_Studio.CapaLogica.Extension;
@@ -62,7 +62,7 @@ namespace Proyecto_Visual_Studio.CapaLogica
             {
                 // Marks every column as changed, so the whole row is written and reg must carry
                 // all values.
-                _ta.Entry(reg).State = System.Data.EntityState.Modified;
+                _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
                 Alerta.ok("Datos Modificados Correctamente");
                 return _ta.SaveChanges() > 0;
             }

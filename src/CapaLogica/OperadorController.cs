@@ -54,7 +54,7 @@ namespace Proyecto_Visual_Studio.CapaLogica
             try
             {
                 // Marks every column as modified, so the whole row is written from reg.
-                _ta.Entry(reg).State = System.Data.EntityState.Modified;
+                _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
                 Alerta.ok("Datos Modificados Correctamente");
                 return _ta.SaveChanges() > 0;
             }

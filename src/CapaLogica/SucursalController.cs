@@ -58,7 +58,7 @@ namespace Proyecto_Visual_Studio.CapaLogica
         {
             try
             {
-                _ta.Entry(reg).State = System.Data.EntityState.Modified;
+                _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
                 Alerta.ok("Datos Modificados Correctamente");
                 return _ta.SaveChanges() > 0;
             }

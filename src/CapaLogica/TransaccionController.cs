@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Data.Objects.SqlClient;
+using System.Data.Entity.SqlServer;
 using Proyecto_Visual_Studio.CapaDatos;
 using Proyecto_Visual_Studio.CapaLogica.Extension;
 
@@ -28,14 +28,15 @@ namespace Proyecto_Visual_Studio.CapaLogica
             // matched partially alongside the operator's name and surname.
             return (from t in _ta.Transaccion
                     where
-                        (t.Operador.Nombre.Contains(pBuscar) ||
-                         t.Operador.Apellido.Contains(pBuscar) ||
-                         SqlFunctions.StringConvert((decimal?)t.Cuenta.NroCuenta).Contains(pBuscar))
+                        (t.Operador.Nombre.Contains(_par) ||
+                         t.Operador.Apellido.Contains(_par) ||
+                         SqlFunctions.StringConvert((decimal?)t.Cuenta.NroCuenta).Contains(_par))
                     select t).ToList();
         }
         public Transaccion BuscarPorId(string pId)
         {
-            return _ta.Transaccion.Find(pId);
+            // IdTransaccion is an int key, so the text is converted before Find.
+            return _ta.Transaccion.Find(Convert.ToInt32(pId));
         }
        
         /// <summary>
@@ -63,7 +64,7 @@ namespace Proyecto_Visual_Studio.CapaLogica
         /// </summary>
         public bool Modificar(Transaccion reg)
         {
-            _ta.Entry(reg).State = System.Data.EntityState.Modified;
+            _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
             return _ta.SaveChanges() > 0;
         }
         public bool Eliminar(string pId)

@@ -80,9 +80,9 @@ namespace Proyecto_Visual_Studio.CapaPresentacion
 
         private void BuscarCuenta()
         {
-            // A record with NroCuenta 0 or less is taken as "not found"; each lookup here repeats
-            // the same query.
-            if (_objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).NroCuenta > 0)
+            // A missing record (null) or one with NroCuenta 0 or less is taken as "not found"; each
+            // lookup here repeats the same query.
+            if (_objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text))?.NroCuenta > 0)
             {
                 string propietario = _objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).Cliente.Apellido+" "+_objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).Cliente.Nombre;
                 lblPropietario.Text = propietario;
