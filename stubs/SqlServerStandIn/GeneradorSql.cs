@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
-using System.Data.Entity.Core.Common.CommandTrees.ExpressionBuilder;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Linq;
 
@@ -135,8 +134,6 @@ namespace SqlServerStandIn
             if (nueva != null)
                 return ((StructuralType)e.ResultType.EdmType).Members.OfType<EdmProperty>()
                     .SelectMany((p, i) => Columnas(nueva.Arguments[i], Unir(nombre, p.Name))).ToList();
-            if (e is DbNullExpression)
-                return Hojas(e.ResultType).Select(h => "NULL AS " + Id(Unir(nombre, h))).ToList();
             string variable;
             string camino = Ruta(e, out variable);
             return Hojas(e.ResultType).Select(h => Id(variable) + "." + Id(Unir(camino, h)) + " AS " + Id(Unir(nombre, h))).ToList();
@@ -151,8 +148,6 @@ namespace SqlServerStandIn
         {
             switch (e.ExpressionKind)
             {
-                case DbExpressionKind.Scan:
-                    return "SELECT * FROM " + Tabla(e.Bind());
                 case DbExpressionKind.Filter:
                     var filtro = (DbFilterExpression)e;
                     return "SELECT * FROM " + Fuente(filtro.Input) + " WHERE " + Escalar(filtro.Predicate);
@@ -162,16 +157,10 @@ namespace SqlServerStandIn
                 case DbExpressionKind.Limit:
                     var limite = (DbLimitExpression)e;
                     return Relacion(limite.Argument) + " LIMIT " + Escalar(limite.Limit);
-                case DbExpressionKind.Sort:
-                    var orden = (DbSortExpression)e;
-                    return "SELECT * FROM " + Fuente(orden.Input) + " ORDER BY "
-                        + string.Join(", ", orden.SortOrder.Select(c => Escalar(c.Expression) + (c.Ascending ? "" : " DESC")));
                 case DbExpressionKind.InnerJoin:
-                case DbExpressionKind.LeftOuterJoin:
                     var union = (DbJoinExpression)e;
                     return "SELECT " + string.Join(", ", Columnas(union.Left).Concat(Columnas(union.Right))) + " FROM "
-                        + Fuente(union.Left) + (e.ExpressionKind == DbExpressionKind.InnerJoin ? " INNER JOIN " : " LEFT JOIN ")
-                        + Fuente(union.Right) + " ON " + Escalar(union.JoinCondition);
+                        + Fuente(union.Left) + " INNER JOIN " + Fuente(union.Right) + " ON " + Escalar(union.JoinCondition);
                 default:
                     throw new NotSupportedException(e.ExpressionKind.ToString());
             }
@@ -192,34 +181,16 @@ namespace SqlServerStandIn
                 case DbExpressionKind.Null:
                     return "NULL";
                 case DbExpressionKind.Equals: return Binaria(e, " = ");
-                case DbExpressionKind.NotEquals: return Binaria(e, " <> ");
-                case DbExpressionKind.LessThan: return Binaria(e, " < ");
-                case DbExpressionKind.LessThanOrEquals: return Binaria(e, " <= ");
-                case DbExpressionKind.GreaterThan: return Binaria(e, " > ");
-                case DbExpressionKind.GreaterThanOrEquals: return Binaria(e, " >= ");
                 case DbExpressionKind.And: return Binaria(e, " AND ");
                 case DbExpressionKind.Or: return Binaria(e, " OR ");
-                case DbExpressionKind.Not:
-                    return "(NOT " + Escalar(((DbNotExpression)e).Argument) + ")";
-                case DbExpressionKind.IsNull:
-                    return "(" + Escalar(((DbIsNullExpression)e).Argument) + " IS NULL)";
                 case DbExpressionKind.Like:
                     var como = (DbLikeExpression)e;
                     return "(" + Escalar(como.Argument) + " LIKE " + Escalar(como.Pattern)
                         + (como.Escape is DbNullExpression ? "" : " ESCAPE " + Escalar(como.Escape)) + ")";
-                case DbExpressionKind.Cast:
-                    return "CAST(" + Escalar(((DbCastExpression)e).Argument) + " AS " + TipoCast(e.ResultType) + ")";
                 case DbExpressionKind.Function:
-                    var funcion = (DbFunctionExpression)e;
-                    var argumentos = funcion.Arguments.Select(Escalar).ToList();
-                    if (funcion.Function.Name == "STR")
-                        // Como STR de SQL Server: redondeado sin decimales y alineado a 10 caracteres.
-                        return "LPAD(CAST(ROUND(" + argumentos[0] + ", 0) AS CHAR), 10, ' ')";
-                    throw new NotSupportedException(funcion.Function.FullName);
-                case DbExpressionKind.Case:
-                    var caso = (DbCaseExpression)e;
-                    return "(CASE" + string.Concat(caso.When.Select((w, i) => " WHEN " + Escalar(w) + " THEN " + Escalar(caso.Then[i])))
-                        + " ELSE " + Escalar(caso.Else) + " END)";
+                    // STR, la unica funcion del manifiesto: como en SQL Server, redondeado sin
+                    // decimales y alineado a 10 caracteres.
+                    return "LPAD(CAST(ROUND(" + Escalar(((DbFunctionExpression)e).Arguments[0]) + ", 0) AS CHAR), 10, ' ')";
                 default:
                     throw new NotSupportedException(e.ExpressionKind.ToString());
             }
@@ -229,17 +200,6 @@ namespace SqlServerStandIn
         {
             var binaria = (DbBinaryExpression)e;
             return "(" + Escalar(binaria.Left) + operador + Escalar(binaria.Right) + ")";
-        }
-
-        private static string TipoCast(TypeUsage tipo)
-        {
-            switch (((PrimitiveType)tipo.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String: return "CHAR";
-                case PrimitiveTypeKind.Decimal: return "DECIMAL(38, 10)";
-                case PrimitiveTypeKind.DateTime: return "DATETIME";
-                default: return "SIGNED";
-            }
         }
     }
 }

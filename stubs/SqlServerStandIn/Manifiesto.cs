@@ -15,35 +15,12 @@ namespace SqlServerStandIn
 
         public override TypeUsage GetEdmType(TypeUsage storeType)
         {
-            string nombre = storeType.EdmType.Name.ToLowerInvariant();
-            PrimitiveType tipo = StoreTypeNameToEdmPrimitiveType[nombre];
-            Facet largo;
-            switch (tipo.PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.String:
-                    if (storeType.Facets.TryGetValue("MaxLength", false, out largo) && largo.Value is int)
-                        return TypeUsage.CreateStringTypeUsage(tipo, nombre == "nvarchar", false, (int)largo.Value);
-                    return TypeUsage.CreateStringTypeUsage(tipo, nombre == "nvarchar", false);
-                case PrimitiveTypeKind.Decimal:
-                    return TypeUsage.CreateDecimalTypeUsage(tipo, (byte)storeType.Facets["Precision"].Value,
-                        (byte)storeType.Facets["Scale"].Value);
-                default:
-                    return TypeUsage.CreateDefaultTypeUsage(tipo);
-            }
+            return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToEdmPrimitiveType[storeType.EdmType.Name]);
         }
 
         public override TypeUsage GetStoreType(TypeUsage edmType)
         {
-            string nombre;
-            switch (((PrimitiveType)edmType.EdmType).PrimitiveTypeKind)
-            {
-                case PrimitiveTypeKind.Int32: nombre = "int"; break;
-                case PrimitiveTypeKind.Boolean: nombre = "bit"; break;
-                case PrimitiveTypeKind.Decimal: nombre = "numeric"; break;
-                case PrimitiveTypeKind.DateTime: nombre = "datetime"; break;
-                default: nombre = "nvarchar"; break;
-            }
-            return TypeUsage.CreateDefaultTypeUsage(StoreTypeNameToStorePrimitiveType[nombre]);
+            throw new NotSupportedException(edmType.ToString());
         }
 
         protected override XmlReader GetDbInformation(string informationType)

@@ -3,7 +3,6 @@
 using System.Data.Common;
 using System.Data.Entity.Core.Common;
 using System.Data.Entity.Core.Common.CommandTrees;
-using System.Data.Entity.Core.Metadata.Edm;
 
 namespace SqlServerStandIn
 {
@@ -30,20 +29,6 @@ namespace SqlServerStandIn
             DbCommand comando = DbProviderFactories.GetFactory(Nombre).CreateCommand();
             new GeneradorSql(comando).Generar(commandTree);
             return CreateCommandDefinition(comando);
-        }
-
-        protected override bool DbDatabaseExists(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
-        {
-            try
-            {
-                connection.Open();
-                connection.Close();
-                return true;
-            }
-            catch (DbException)
-            {
-                return false;
-            }
         }
     }
 }
