@@ -175,7 +175,7 @@ namespace SqlServerStandIn
                     string camino = Ruta(e, out variable);
                     return Id(variable) + "." + Id(camino);
                 case DbExpressionKind.Constant:
-                    return Agregar("p" + _comando.Parameters.Count, ((DbConstantExpression)e).Value);
+                    return Agregar("c" + _comando.Parameters.Count, ((DbConstantExpression)e).Value);
                 case DbExpressionKind.ParameterReference:
                     return "@" + ((DbParameterReferenceExpression)e).ParameterName;
                 case DbExpressionKind.Null:
