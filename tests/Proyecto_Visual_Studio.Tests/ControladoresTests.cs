@@ -84,7 +84,7 @@ namespace Proyecto_Visual_Studio.Tests
             Sucursal suc;
             Cuenta cuenta = Datos.Cuenta(500, out op, out suc);
             var transacciones = new TransaccionController();
-            var t = new Transaccion { TipoTransaccion = "Deposito", Monto = 120, FecTrans = DateTime.Now, FkCuenta = cuenta.NroCuenta, FkOperador = op.CodOperador, FkSucursal = suc.IdSucursal };
+            Transaccion t = Datos.Deposito(cuenta, op, suc, 120);
             Assert.True(Pantalla.Responder(() => transacciones.Insertar(t, "Deposito")));
 
             Assert.Equal(t.IdTransaccion, transacciones.Listar(" " + op.Nombre).Single().IdTransaccion);
@@ -101,7 +101,7 @@ namespace Proyecto_Visual_Studio.Tests
             Operador op;
             Sucursal suc;
             Cuenta cuenta = Datos.Cuenta(500, out op, out suc);
-            var t = new Transaccion { TipoTransaccion = "Deposito", Monto = 75, FecTrans = DateTime.Now, FkCuenta = cuenta.NroCuenta, FkOperador = op.CodOperador, FkSucursal = suc.IdSucursal };
+            Transaccion t = Datos.Deposito(cuenta, op, suc, 75);
             Assert.True(Pantalla.Responder(() => new TransaccionController().Insertar(t, "Deposito")));
 
             vwTransaccionesPorCliente fila = new TransacionesBancarias().Listar(cuenta.FkCliente).Single();

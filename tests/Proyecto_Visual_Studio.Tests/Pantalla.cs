@@ -116,5 +116,10 @@ namespace Proyecto_Visual_Studio.Tests
             db.SaveChanges();
             return cuenta;
         }
+
+        public static Transaccion Deposito(Cuenta cuenta, Operador op, Sucursal suc, decimal monto)
+        {
+            return new Transaccion { TipoTransaccion = "Deposito", Monto = monto, FecTrans = DateTime.Now, FkCuenta = cuenta.NroCuenta, FkOperador = op.CodOperador, FkSucursal = suc.IdSucursal };
+        }
     }
 }
