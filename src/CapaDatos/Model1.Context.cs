@@ -1,6 +1,7 @@
 namespace Proyecto_Visual_Studio.CapaDatos
 {
     using System.Data.Entity;
+    using System.Linq;
     using System.Data.Entity.Infrastructure;
     
     public partial class bancoDBEntities : DbContext
@@ -25,5 +26,15 @@ namespace Proyecto_Visual_Studio.CapaDatos
         public DbSet<Operador> Operador { get; set; }
         public DbSet<Sucursal> Sucursal { get; set; }
         public DbSet<Transaccion> Transaccion { get; set; }
+
+        /// <summary>
+        /// Detaches what a failed save left added, modified or deleted, so the next save does not
+        /// try it again.
+        /// </summary>
+        public void DescartarCambios()
+        {
+            foreach (DbEntityEntry entrada in ChangeTracker.Entries().Where(x => x.State != EntityState.Unchanged).ToList())
+                entrada.State = EntityState.Detached;
+        }
     }
 }

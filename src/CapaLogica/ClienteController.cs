@@ -38,12 +38,14 @@ namespace Proyecto_Visual_Studio.CapaLogica
         public bool Insertar(Cliente reg) {
             try {
                 _ta.Cliente.Add(reg);
-              Alerta.ok("Datos Guardados Correctamente");
               // Returns true only when the database reports at least one affected row.
-              return _ta.SaveChanges() > 0;
+              bool resultado = _ta.SaveChanges() > 0;
+              Alerta.ok("Datos Guardados Correctamente");
+              return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
                 return false;
             }
@@ -56,11 +58,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
                 // Marks every column as changed, so the whole row is written and reg must carry
                 // all values.
                 _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Modificados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
                 return false;
             }
@@ -73,11 +77,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
                 // An unknown Ci makes Find return null and Remove throw, which the catch turns
                 // into the error alert.
                 _ta.Cliente.Remove(BuscarPorId(pId));
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Eliminados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
                 return false;
             }

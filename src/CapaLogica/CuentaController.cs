@@ -46,11 +46,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             try
             {
                 _ta.Cuenta.Add(reg);
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Guardados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
                 return false;
             }
@@ -63,11 +65,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
                 // Marks every column as changed, so the whole row is written and reg must carry
                 // all values.
                 _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Modificados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
                 return false;
             }
@@ -79,11 +83,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
                 // An unknown number makes Find return null and Remove throw, which the catch
                 // reports.
                 _ta.Cuenta.Remove(BuscarPorId(pId));
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Eliminados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
                 return false;
             }

@@ -40,11 +40,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             try
             {
                 _ta.Operador.Add(reg);
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Guardados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;
@@ -55,11 +57,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             {
                 // Marks every column as modified, so the whole row is written from reg.
                 _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Modificados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;
@@ -72,11 +76,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
                 // An unknown id makes Find return null and Remove throw, which ends in the catch
                 // below as an error dialog.
                 _ta.Operador.Remove(BuscarPorId(pId));
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Operador Eliminado Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;

@@ -45,11 +45,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             try
             {
                 _ta.Sucursal.Add(reg);
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Guardados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {                
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;
@@ -59,11 +61,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             try
             {
                 _ta.Entry(reg).State = System.Data.Entity.EntityState.Modified;
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Modificados Correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {                
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;
@@ -75,11 +79,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             {
             // An unknown id gives null from Find, so Remove throws and the catch shows the error.
             _ta.Sucursal.Remove(BuscarPorId(pId));
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok("Datos Eliminados Correctamente");
-            return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {                
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;

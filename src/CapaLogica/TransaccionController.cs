@@ -48,11 +48,13 @@ namespace Proyecto_Visual_Studio.CapaLogica
             {
                 _ta.Transaccion.Add(reg);          
                          
+                bool resultado = _ta.SaveChanges() > 0;
                 Alerta.ok(pTipoTrans + " realizada correctamente");
-                return _ta.SaveChanges() > 0;
+                return resultado;
             }
             catch (Exception e)
             {
+                _ta.DescartarCambios();
                 Alerta.error("Error: " + e.Message);
             }
             return false;

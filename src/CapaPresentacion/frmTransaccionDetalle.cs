@@ -101,11 +101,13 @@ namespace Proyecto_Visual_Studio.CapaPresentacion
             if (Alerta.preguntar_si("¿Está seguro de realizar esta transacción?"))
             {
                 // The transaction is inserted before the balance is changed, and the two are
-                // separate calls; if Modificar fails the transaction stays saved with the old
-                // balance.
-                _objTransaccion.Insertar(objeto,tipoTransaccionComboBox.Text);               
-                Cuenta cuenta = CargarDatosCuenta();
-                _objCuenta.Modificar(cuenta);
+                // separate calls; the balance changes only when the insert worked, and if Modificar
+                // fails the saved transaction is taken out again.
+                if (_objTransaccion.Insertar(objeto,tipoTransaccionComboBox.Text))
+                {
+                    Cuenta cuenta = CargarDatosCuenta();
+                    if (!_objCuenta.Modificar(cuenta)) _objTransaccion.Eliminar(objeto.IdTransaccion.ToString());
+                }
                 Close();
             }
         }

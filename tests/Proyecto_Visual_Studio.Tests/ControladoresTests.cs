@@ -115,17 +115,31 @@ namespace Proyecto_Visual_Studio.Tests
         [Fact]
         public void LosErroresTerminanEnLaAlertaYFalse()
         {
-            var textos = new List<string>();
-            Assert.False(Pantalla.Responder(() => new ClienteController().Eliminar("no existe"), textos));
-            Assert.StartsWith("Error: ", textos.Single());
+            // Solo el error se muestra, sin un "Correctamente" antes.
+            Action<Func<bool>> falla = accion =>
+            {
+                var textos = new List<string>();
+                Assert.False(Pantalla.Responder(accion, textos));
+                Assert.StartsWith("Error: ", textos.Single());
+            };
+            falla(() => new ClienteController().Eliminar("no existe"));
 
             Operador op;
             Sucursal suc;
-            Datos.Cuenta(0, out op, out suc);
-            textos.Clear();
-            var repetido = new Operador { CodOperador = op.CodOperador, Nombre = "Otro", TelCel = 1 };
-            Assert.False(Pantalla.Responder(() => new OperadorController().Insertar(repetido), textos));
-            Assert.StartsWith("Error: ", textos.Last());
+            Cuenta cuenta = Datos.Cuenta(0, out op, out suc);
+            var clientes = new ClienteController();
+            var operadores = new OperadorController();
+            falla(() => clientes.Eliminar(cuenta.FkCliente));
+            falla(() => operadores.Insertar(new Operador { CodOperador = op.CodOperador, Nombre = "Otro", TelCel = 1 }));
+            falla(() => new CuentaController().Insertar(new Cuenta { NroCuenta = cuenta.NroCuenta, Monto = 1, Estado = true, FkCliente = cuenta.FkCliente }));
+            falla(() => new TransaccionController().Insertar(Datos.Deposito(new Cuenta { NroCuenta = 99 }, op, suc, 10), "Deposito"));
+            suc.Gerente = new string('G', 60);
+            falla(() => new SucursalController().Modificar(suc));
+
+            // El cambio que fallo no se intenta otra vez en el siguiente guardado del controlador.
+            int n = Datos.Nuevo();
+            Assert.True(Pantalla.Responder(() => clientes.Insertar(new Cliente { Ci = n.ToString(), Nombre = "Eva", Apellido = "Mamani", FecNac = new DateTime(1985, 1, 2) })));
+            Assert.True(Pantalla.Responder(() => operadores.Insertar(new Operador { CodOperador = "P" + n, Nombre = "Luis", TelCel = 2 })));
         }
     }
 }

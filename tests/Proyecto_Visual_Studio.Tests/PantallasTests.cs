@@ -107,9 +107,24 @@ namespace Proyecto_Visual_Studio.Tests
             Pantalla.Teclear(f, "montotxtDasCrar", "50");
             Assert.Equal(new[] { Pregunta }, Pantalla.Pulsar(f, "btnAceptar", false));
             Assert.False(f.IsDisposed);
-            f.Close();
+
+            // SI, pero el saldo nuevo no cabe en la cuenta: la transaccion tampoco queda.
+            Pantalla.Control<ComboBox>(f, "tipoTransaccionComboBox").SelectedItem = "Deposito";
+            Pantalla.Teclear(f, "montotxtDasCrar", "9999999999999999");
+            Assert.StartsWith("Error: ", Pantalla.Pulsar(f, "btnAceptar").Last());
+            Assert.True(f.IsDisposed);
             Assert.Empty(new TransaccionController().Listar(op.Nombre));
             Assert.Equal(500, new CuentaController().BuscarPorId(cuenta.NroCuenta).Monto);
+
+            // SI con una cuenta que no existe: solo el error y la pantalla se cierra.
+            f = new frmTransaccionDetalle();
+            Pantalla.Abrir(f);
+            Pantalla.Teclear(f, "txtNroCuenta", "99");
+            Pantalla.Teclear(f, "montotxtDasCrar", "50");
+            List<string> textos = Pantalla.Pulsar(f, "btnAceptar");
+            Assert.Equal(Pregunta, textos[0]);
+            Assert.StartsWith("Error: ", textos.Skip(1).Single());
+            Assert.True(f.IsDisposed);
 
             new bancoDBEntities().Database.ExecuteSqlCommand("DELETE FROM Transaccion; DELETE FROM Sucursal");
             Assert.Equal(new[] { "No existe ninguna Sucursal Registrada" }, Pantalla.Abrir(new frmTransaccionDetalle()));

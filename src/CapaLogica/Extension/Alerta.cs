@@ -72,6 +72,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
 
             };
             f.ShowDialog();
+            f.Dispose();
         }
         public static void error(string mensaje, Exception ex)
         {
@@ -99,6 +100,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
 
             };
             f.ShowDialog();
+            f.Dispose();
         }
         public static void advertencia(string mensaje)
         {
@@ -125,6 +127,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
 
             };
             f.ShowDialog();
+            f.Dispose();
         }
         /// <summary>
         /// Returns true for SI and false for NO. Only these buttons close the dialog.
@@ -137,6 +140,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
             f.txtMensaje.BackColor = Color.LightSteelBlue;
             f.btnSi.Visible =f.btnNo.Visible= true;
             f.ShowDialog();
+            f.Dispose();
             return f.respuesta;
         }
         /// <summary>
