@@ -28,9 +28,8 @@ namespace Proyecto_Visual_Studio.CapaLogica
 
         public List<Cuenta> Listar(String pCliente,String pNro)
         {
-            String n = pNro.ToString();
             // An empty number falls back to all accounts of the customer.
-            if (n == String.Empty) return Listar(pCliente);
+            if (pNro == String.Empty) return Listar(pCliente);
             // StringConvert renders the decimal as padded text so Contains can match part of it,
             // so "45" finds account 12045.
             return _ta.Cuenta.Where(x => SqlFunctions.StringConvert(x.NroCuenta).Contains(pNro) && x.FkCliente.Equals(pCliente)).ToList();

@@ -30,7 +30,7 @@ namespace Proyecto_Visual_Studio.CapaLogica
                     where
                         (t.Operador.Nombre.Contains(_par) ||
                          t.Operador.Apellido.Contains(_par) ||
-                         SqlFunctions.StringConvert((decimal?)t.Cuenta.NroCuenta).Contains(_par))
+                         SqlFunctions.StringConvert(t.Cuenta.NroCuenta).Contains(_par))
                     select t).ToList();
         }
         public Transaccion BuscarPorId(string pId)

@@ -84,8 +84,7 @@ namespace Proyecto_Visual_Studio.CapaPresentacion
             // lookup here repeats the same query.
             if (_objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text))?.NroCuenta > 0)
             {
-                string propietario = _objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).Cliente.Apellido+" "+_objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).Cliente.Nombre;
-                lblPropietario.Text = propietario;
+                lblPropietario.Text = _objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).Cliente.Apellido+" "+_objCuenta.BuscarPorId(Convert.ToDecimal(txtNroCuenta.Text)).Cliente.Nombre;
             }
             else
             {

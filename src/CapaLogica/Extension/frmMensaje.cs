@@ -58,8 +58,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
             String linea = String.Empty;
             Int32 contar = 0;
             String letra;
-            Int32 _caracteres = _mensaje.Length;
-            for (int i = 0; i < _caracteres; i++)
+            for (int i = 0; i < _mensaje.Length; i++)
             {
                 letra = _mensaje[i].ToString();
                 if ((contar >= 50 && letra == " ") || letra == "\n")
