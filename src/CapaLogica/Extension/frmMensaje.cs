@@ -78,7 +78,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
             _mensaje = linea;
         }
 
-        private void Form1_Load(object sender, EventArgs e)
+        private void frmMensaje_Load(object sender, EventArgs e)
         {
             timer2.Interval = _tiempo;
             pbOk.Top = this.Height / 2 - pbOk.Height / 2;
@@ -148,10 +148,9 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
         }
 
         /// <summary>
-        /// This is the NO button. When error relabels it OK it only closes the dialog and leaves
-        /// respuesta false.
+        /// When error relabels this button OK it only closes the dialog and leaves respuesta false.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnNo_Click(object sender, EventArgs e)
         {
             respuesta = false;
             timer3.Start();
@@ -244,7 +243,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
             this.btnNo.Text = "NO";
             this.btnNo.UseVisualStyleBackColor = false;
             this.btnNo.Visible = false;
-            this.btnNo.Click += new System.EventHandler(this.button2_Click);
+            this.btnNo.Click += new System.EventHandler(this.btnNo_Click);
             // 
             // pbQuestion
             // 
@@ -316,7 +315,7 @@ namespace Proyecto_Visual_Studio.CapaLogica.Extension
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Form1";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.frmMensaje_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pbQuestion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbAlerta)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbOk)).EndInit();
