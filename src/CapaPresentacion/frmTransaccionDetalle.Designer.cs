@@ -79,38 +79,38 @@ namespace Proyecto_Visual_Studio.CapaPresentacion
             tipoTransaccionLabel.TabIndex = 13;
             tipoTransaccionLabel.Text = "Tipo Transaccion:";
             // 
-            // label1
+            // operadorLabel
             // 
             operadorLabel.AutoSize = true;
             operadorLabel.Location = new System.Drawing.Point(12, 70);
-            operadorLabel.Name = "label1";
+            operadorLabel.Name = "operadorLabel";
             operadorLabel.Size = new System.Drawing.Size(73, 17);
             operadorLabel.TabIndex = 16;
             operadorLabel.Text = "Operador:";
             // 
-            // label2
+            // nroCuentaLabel
             // 
             nroCuentaLabel.AutoSize = true;
             nroCuentaLabel.Location = new System.Drawing.Point(11, 130);
-            nroCuentaLabel.Name = "label2";
+            nroCuentaLabel.Name = "nroCuentaLabel";
             nroCuentaLabel.Size = new System.Drawing.Size(207, 17);
             nroCuentaLabel.TabIndex = 17;
             nroCuentaLabel.Text = "Nro. Cuenta De la Transaccion:";
             // 
-            // label8
+            // propietarioLabel
             // 
             propietarioLabel.AutoSize = true;
             propietarioLabel.Location = new System.Drawing.Point(42, 156);
-            propietarioLabel.Name = "label8";
+            propietarioLabel.Name = "propietarioLabel";
             propietarioLabel.Size = new System.Drawing.Size(165, 17);
             propietarioLabel.TabIndex = 19;
             propietarioLabel.Text = "Propietario de la Cuenta:";
             // 
-            // label3
+            // gerenteLabel
             // 
             gerenteLabel.AutoSize = true;
             gerenteLabel.Location = new System.Drawing.Point(12, 100);
-            gerenteLabel.Name = "label3";
+            gerenteLabel.Name = "gerenteLabel";
             gerenteLabel.Size = new System.Drawing.Size(64, 17);
             gerenteLabel.TabIndex = 24;
             gerenteLabel.Text = "Gerente:";
